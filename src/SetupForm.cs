@@ -137,6 +137,7 @@ namespace GenericHid
                 trackBarWheel.Value = _setupData[5];
                 trackBarDClick.Value = _setupData[6];
                 trackBarHori.Value = _setupData[8];
+                lbaNumber.Text = trackBarHori.Value.ToString();
 
                 testbmp = 0;
                 string name = Application.StartupPath + "\\bmp\\" + testbmp + ".bmp";
@@ -145,8 +146,6 @@ namespace GenericHid
                 {
                     pictureBoxTest.Image = Image.FromFile(name);
                 }
-
-                lbaNumber.Text = trackBarHori.Value.ToString();
             }
             catch (Exception)
             { }
