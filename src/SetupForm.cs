@@ -229,7 +229,12 @@ namespace GenericHid
                 FileInfo fi = new FileInfo(name);
                 if (fi.Exists)
                 {
+                    Image old = pictureBoxTest.Image;
                     pictureBoxTest.Image = Image.FromFile(name);
+                    if (old != null)
+                    {
+                        old.Dispose();
+                    }
                 }
             }
             catch (Exception)
