@@ -20,7 +20,7 @@ namespace GenericHid
             FrmMain frmMain = new FrmMain();
             if (args.Length > 0)
             {
-                FrmMain.FrmMy.currentlan.selectlan(args[0]);
+                frmMain.currentlan.selectlan(args[0]);
             }
             Application.Run(frmMain);
         }
