@@ -49,7 +49,7 @@ namespace GenericHid
         /// <summary>
         /// Keeps the nine values of the closing settings window in slots 10 to 18.
         /// </summary>
-        public void ReveData(int[] data)
+        public void ReceiveData(int[] data)
         {
             for (int i = 0; i < data.Length; i++)
             {

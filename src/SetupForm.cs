@@ -155,7 +155,7 @@ namespace GenericHid
         {
             // Runs on every close path, including btnclose, and passes this form's own array
             // rather than a copy.
-            FrmMain.FrmMy.ReveData(_setupData);
+            FrmMain.FrmMy.ReceiveData(_setupData);
         }
 
         private void trackBarY_Scroll(object sender, EventArgs e)
