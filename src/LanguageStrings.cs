@@ -139,10 +139,10 @@ namespace GenericHid
         {
             // StartupPath is the folder of the running executable, not the working directory, so
             // the language folder has to sit beside the program.
-            string filelag = System.Windows.Forms.Application.StartupPath + "\\language\\" + lanCurrent + ".dat";
+            string languageFile = System.Windows.Forms.Application.StartupPath + "\\language\\" + lanCurrent + ".dat";
             // The result replaces the built-in English list even when it is null, so after a
             // failed load that list is gone for good.
-            Languagecurrent = FileToData.LoadTxtFile(filelag);
+            Languagecurrent = FileToData.LoadTxtFile(languageFile);
 
             // A null result leaves every field as it was, so the screen keeps the Japanese wording
             // or the last language that loaded.
